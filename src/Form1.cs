@@ -30,6 +30,26 @@ namespace V2
 
 		//---------------------------------------------------------------
 		/// <summary>
+		/// connect and read all; Ctrl+Click requests the tracker to leave service mode (reset)
+		/// </summary>
+		private void Connect_button_Click(object sender, EventArgs e)
+		{
+			if (Control.ModifierKeys == Keys.Control)
+			{
+				if (serialPort.IsOpen)
+					serialPort.Write("X"); // request FW exit from service mode
+				return;
+			}
+
+			if (InitCom() == 1)
+			{
+				if (GetAll() == 1)
+					ShowData();
+			}
+		}
+
+		//---------------------------------------------------------------
+		/// <summary>
 		/// assign used COM port to serialPort object
 		/// </summary>
 		/// <returns></returns>
@@ -97,10 +117,11 @@ namespace V2
 					tabPage2.Enabled = true;
 				else
 					tabPage2.Enabled = false;
-				// This only ever disables the group. Nothing here enables it again for a later,
-				// newer tracker.
+				// Layouts from 7 carry the analog settings.
 				if (MemLayoutVersion < 7)
 					groupADC.Enabled = false;
+				else
+					groupADC.Enabled = true;
 
 				statusStrip.Refresh();
 				isConnect = true;
@@ -117,6 +138,33 @@ namespace V2
 				isConnect = false;
 				return 0;
 			}
+		}
+
+		/// <summary>
+		/// open each COM port in turn and probe it; the port that answers stays open
+		/// </summary>
+		/// <returns>1 when found, 0 when no port answers</returns>
+		private short ScanPort()
+		{
+			while (ComPortEnum.MoveNext())
+			{
+				serialPort.Close();
+				ComPort = (string)ComPortEnum.Current;
+				serialPort.PortName = ComPort;
+				try
+				{
+					serialPort.Open();
+				}
+				catch (Exception)
+				{
+					continue;								// busy, no access or not a serial port
+				}
+
+				if (FWprobe() == 1)
+					return 1;
+			}
+
+			return 0;
 		}
 
 		/// <summary>
@@ -278,6 +326,29 @@ namespace V2
 				// arrives.
 				System.Threading.Thread.Sleep(18); // wait for FW fo write finish
 			}
+		}
+
+		/// <summary>
+		/// Decodes a 7-byte AX.25 address field: each character is shifted left one bit.
+		/// </summary>
+		private string ConvertFromAxAddr(byte[] buff, int pos)
+		{
+			string tmpStr = "";
+			for (int i = 0; i < 7; i++)
+				tmpStr += (char)(buff[pos + i] >> 1);
+			return tmpStr;
+		}
+
+		/// <summary>
+		/// Reads at most len characters up to the terminating 0. Bit 7 is cleared, as the comment
+		/// carries its length flags there.
+		/// </summary>
+		private string GetString(byte[] buff, int pos, int len)
+		{
+			string tmpStr = "";
+			for (int i = pos; i < pos + len && buff[i] != 0; i++)
+				tmpStr += (char)(buff[i] & 0x7F);
+			return tmpStr;
 		}
 
 		//---------------------------------------------------------------
@@ -494,6 +565,24 @@ namespace V2
 		private void Callsign_textBox_Leave(object sender, EventArgs e)
 		{
 			Callsign_textBox_process(sender);
+		}
+
+		private void Callsign_textBox_process(object sender)
+		{
+			if (isChanged)
+			{
+				((TextBox)sender).Text = ((TextBox)sender).Text.Trim().ToUpper();	// delete blank spaces
+				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+					((TextBox)sender).Text = "NOCALL";
+
+				// The callsign is written in address-field form at 7..12: 6 characters, padded
+				// with spaces, each shifted left one bit.
+				string tmpStr = ((TextBox)sender).Text.PadRight(6);
+				for (int i = 0; i < 6; i++)
+					PutSingle(7 + i, (byte)tmpStr[i] << 1);
+
+				isChanged = false;
+			}
 		}
 
 		private void SSID_numericUpDown_ValueChanged(object sender, EventArgs e)
