@@ -148,7 +148,7 @@ namespace V2
 		{
 			while (ComPortEnum.MoveNext())
 			{
-				serialPort.Close();
+				serialPort.Close();									// the port that lost its answer, or did not answer
 				ComPort = (string)ComPortEnum.Current;
 				serialPort.PortName = ComPort;
 				try
