@@ -64,11 +64,10 @@ namespace V2.Tests
 				Assert.AreEqual("AB1CD ", Text(form, "Callsign_textBox"));
 				Assert.AreEqual(9, Find<NumericUpDown>(form, "SSID_numericUpDown").Value);
 
-				Assert.AreEqual(new[] { "0", "25", "50", "10", "74", "/", "[", Comment },
-					new[] { "BeaconInterval", "SlowBeaconRate", "FastBeaconRate", "SlowSpeedThrs", "FastSpeedThrs", "SymbolTable", "SymbolID", "BeaconComment" }.Select(n => Text(form, n + "_textBox")));
+				string[] profile = { "BeaconInterval", "SlowBeaconRate", "FastBeaconRate", "SlowSpeedThrs", "FastSpeedThrs", "SymbolTable", "SymbolID", "BeaconComment" };
+				Assert.AreEqual(new[] { "0", "25", "50", "10", "74", "/", "[", Comment }, profile.Select(n => Text(form, n + "_textBox")));
 				Assert.IsTrue(Find<GroupBox>(form, "SmartBeacon_groupBox").Enabled);
-				Assert.AreEqual(new[] { "15", "30", "70", "18", "55", "\\", "k", "Second" },
-					new[] { "BeaconInterval", "SlowBeaconRate", "FastBeaconRate", "SlowSpeedThrs", "FastSpeedThrs", "SymbolTable", "SymbolID", "BeaconComment" }.Select(n => Text(form, n + "2_textBox")));
+				Assert.AreEqual(new[] { "15", "30", "70", "18", "55", "\\", "k", "Second" }, profile.Select(n => Text(form, n + "2_textBox")));
 				Assert.IsFalse(Find<GroupBox>(form, "SmartBeacon2_groupBox").Enabled);
 				Assert.AreEqual(2, Find<ComboBox>(form, "P_select_listBox").SelectedIndex);
 				Assert.AreEqual("10", Text(form, "P_SwitchSpeed_textBox"));
