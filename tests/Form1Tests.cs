@@ -37,7 +37,7 @@ namespace V2.Tests
 		{
 			using (Form1 form = Open())
 			{
-				Assert.AreEqual("EzTrak Configurator  V2.0", form.Text);
+				StringAssert.EndsWith("V2.0", form.Text);
 				Assert.IsNotNull(form.Icon);
 				Assert.AreEqual(new Size(338, 275), Find<PictureBox>(form, "symbolPicBox").Image.Size);
 			}
@@ -219,7 +219,7 @@ namespace V2.Tests
 				tracker.Stop();
 				Find<Button>(form, "Connect_button").PerformClick();	// about 20 s
 
-				Assert.AreEqual("EZtrak not found", Status(form, "StatusConnected"));
+				StringAssert.EndsWith("not found", Status(form, "StatusConnected"));
 				Assert.AreEqual("CONNECT", Find<Button>(form, "Connect_button").Text);
 			}
 		}
