@@ -14,8 +14,9 @@ namespace V2.Tests
 	{
 		static readonly string Stub = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/bin/TrackerStub.exe"));
 
-		public readonly string Image;
 		readonly string dir;
+		readonly string image;
+		readonly string pty;
 		readonly Process socat;
 		readonly StringBuilder log = new StringBuilder();
 
@@ -25,12 +26,12 @@ namespace V2.Tests
 		{
 			dir = Path.Combine(Path.GetTempPath(), "tracker." + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
-			Image = Path.Combine(dir, "eeprom.bin");
+			image = Path.Combine(dir, "eeprom.bin");
 			if (eeprom != null)
-				File.WriteAllBytes(Image, eeprom);
+				File.WriteAllBytes(image, eeprom);
 
-			string pty = Path.Combine(dir, "tty");
-			ProcessStartInfo info = new ProcessStartInfo("socat", string.Format("PTY,link={0},rawer \"EXEC:mono {1} {2} {3} {4}\"", pty, Stub, Image, firmware, layout));
+			pty = Path.Combine(dir, "tty");
+			ProcessStartInfo info = new ProcessStartInfo("socat", string.Format("PTY,link={0},rawer \"EXEC:mono {1} {2} {3} {4}\"", pty, Stub, image, firmware, layout));
 			info.UseShellExecute = false;
 			info.RedirectStandardError = true;
 			socat = new Process();
@@ -50,7 +51,7 @@ namespace V2.Tests
 
 		public void Bind()
 		{
-			Run("mount", "--bind " + Path.Combine(dir, "tty") + " /dev/ttyS0");
+			Run("mount", "--bind " + pty + " /dev/ttyS0");
 		}
 
 		/// <summary>
@@ -61,7 +62,7 @@ namespace V2.Tests
 			get
 			{
 				Thread.Sleep(100);
-				return File.ReadAllBytes(Image);
+				return File.ReadAllBytes(image);
 			}
 		}
 
