@@ -701,7 +701,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();  // delete blank spaces
-				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+				if (!byte.TryParse(((TextBox)sender).Text, out _))						// blank, or not a number from 0 to 255
 					((TextBox)sender).Text = "0";
 
 				byte tmpByte = Convert.ToByte(((TextBox)sender).Text);
@@ -745,7 +745,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();  // delete blank spaces
-				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+				if (!byte.TryParse(((TextBox)sender).Text, out _))						// blank, or not a number from 0 to 255
 					((TextBox)sender).Text = "20";
 
 				byte tmpByte = Convert.ToByte(((TextBox)sender).Text);
@@ -779,7 +779,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();  // delete blank spaces
-				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+				if (!byte.TryParse(((TextBox)sender).Text, out _))						// blank, or not a number from 0 to 255
 					((TextBox)sender).Text = "60";
 
 				byte tmpByte = Convert.ToByte(((TextBox)sender).Text);
@@ -813,7 +813,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();  // delete blank spaces
-				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+				if (!byte.TryParse(((TextBox)sender).Text, out _))						// blank, or not a number from 0 to 255
 					((TextBox)sender).Text = "5";
 
 				// Converts km/h to knots and rounds to the nearest whole knot. If rounding went
@@ -864,7 +864,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();  // delete blank spaces
-				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+				if (!byte.TryParse(((TextBox)sender).Text, out _))						// blank, or not a number from 0 to 255
 					((TextBox)sender).Text = "75";
 
 				byte i = Convert.ToByte(((TextBox)sender).Text);
@@ -953,7 +953,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();  // delete blank spaces
-				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+				if (!byte.TryParse(((TextBox)sender).Text, out _))						// blank, or not a number from 0 to 255
 					((TextBox)sender).Text = "3";
 
 				byte tmpByte = Convert.ToByte(((TextBox)sender).Text);
@@ -980,7 +980,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();
-				if (((TextBox)sender).Text.Length == 0)
+				if (!double.TryParse(((TextBox)sender).Text, out _))		// blank, or not a number
 					((TextBox)sender).Text = "0.0";
 
 				byte tmpByte;
@@ -1029,7 +1029,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();  // delete blank spaces
-				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+				if (!byte.TryParse(((TextBox)sender).Text, out _))						// blank, or not a number from 0 to 255
 					((TextBox)sender).Text = "60";
 
 				byte tmpByte = Convert.ToByte(((TextBox)sender).Text);
@@ -1231,7 +1231,7 @@ namespace V2
 			if (isChanged)
 			{
 				((TextBox)sender).Text = ((TextBox)sender).Text.Trim();  // delete blank spaces
-				if (((TextBox)sender).Text.Length == 0)									// delete blank string
+				if (!byte.TryParse(((TextBox)sender).Text, out _))						// blank, or not a number from 0 to 255
 					((TextBox)sender).Text = "5";
 
 				byte i = Convert.ToByte(((TextBox)sender).Text);

@@ -225,7 +225,7 @@ namespace V2.Tests
 		}
 
 		[Test]
-		public void EmptiedFieldsFallBackToDefaults()
+		public void EmptiedOrInvalidFieldsFallBackToDefaults()
 		{
 			using (Tracker tracker = new Tracker(Sample()))
 			using (Form1 form = Connect())
@@ -233,12 +233,17 @@ namespace V2.Tests
 				Type(form, "Callsign_textBox", "");
 				Type(form, "FastBeaconRate2_textBox", " ");
 				Type(form, "SymbolID_textBox", "");
+				Type(form, "SlowBeaconRate_textBox", "300");
+				Type(form, "SlowSpeedThrs_textBox", "ten");
 				byte[] e = tracker.Eeprom;
 
 				Assert.AreEqual("NOCALL", Text(form, "Callsign_textBox"));
 				Assert.AreEqual(Address("NOCALL"), e.Skip(7).Take(6));
 				Assert.AreEqual(60, e[151]);
 				Assert.AreEqual('>', e[31]);
+				Assert.AreEqual("20", Text(form, "SlowBeaconRate_textBox"));
+				Assert.AreEqual(20, e[24]);
+				Assert.AreEqual(3, e[25]);		// 5 km/h
 			}
 		}
 
@@ -263,9 +268,9 @@ namespace V2.Tests
 		[Test]
 		public void TxInhibitInputBands()
 		{
-			string[] typed = { "5.9", "6", "19", "59", "125", "150" };
-			string[] shown = { "0.0", "6.0", "15.0", "0.0", "12.5", "15.0" };
-			byte[] stored = { 0, 60, 150, 0, 125, 150 };
+			string[] typed = { "5.9", "6", "19", "59", "125", "150", "volts" };
+			string[] shown = { "0.0", "6.0", "15.0", "0.0", "12.5", "15.0", "0.0" };
+			byte[] stored = { 0, 60, 150, 0, 125, 150, 0 };
 			using (Tracker tracker = new Tracker(Sample()))
 			using (Form1 form = Connect())
 			{
